@@ -58,6 +58,12 @@ namespace MIBERA {
         /// Document is typed as the IDocument interface, so any implementation can be stored here.
         /// </summary>
         public static System.Workflow.ComponentModel.DependencyProperty DocumentProperty = System.Workflow.ComponentModel.DependencyProperty.Register("Document", typeof(MIBERA.Workflow.DocumentBase.IDocument), typeof(MIBERA.MyWorkflow));
+        
+        private void InitializeComponent() {
+            this.CanModifyActivities = true;
+            this.Name = "MyWorkflow";
+            this.CanModifyActivities = false;
+        }
     }
 }
 
