@@ -11,6 +11,102 @@ namespace MIBERA
 
     public partial class MyWorkflow : SquentialWF
     {
+        public string ctrlRequisitonNumberTBValue
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrlRequisitonNumberTBValueProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrlRequisitonNumberTBValueProperty, value);
+            }
+        }
+
+        public string ctrlRequisitonNumberTBText
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrlRequisitonNumberTBTextProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrlRequisitonNumberTBTextProperty, value);
+            }
+        }
+
+        public string ctrlRequisitionTypeRBValue
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrlRequisitionTypeRBValueProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrlRequisitionTypeRBValueProperty, value);
+            }
+        }
+
+        public string ctrlRequisitionTypeRBText
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrlRequisitionTypeRBTextProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrlRequisitionTypeRBTextProperty, value);
+            }
+        }
+
+        public string ctrltypelistValue
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrltypelistValueProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrltypelistValueProperty, value);
+            }
+        }
+
+        public string ctrltypelistText
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrltypelistTextProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrltypelistTextProperty, value);
+            }
+        }
+
+        public string ctrlemployeeValue
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrlemployeeValueProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrlemployeeValueProperty, value);
+            }
+        }
+
+        public string ctrlemployeeText
+        {
+            get
+            {
+                return ((string)(base.GetValue(ctrlemployeeTextProperty)));
+            }
+            set
+            {
+                base.SetValue(ctrlemployeeTextProperty, value);
+            }
+        }
+
         /// <summary>
         /// Every form value is kept in a DependencyProperty through GetValue and SetValue rather
         /// than a field, so bindings and persistence of the instance can reach it.
@@ -82,9 +178,8 @@ namespace MIBERA
         {
             get
             {
-                // Unboxes a Guid; if the property has no value set and GetValue returns null, this
-                // cast throws instead of yielding Guid.Empty.
-                return ((System.Guid)(base.GetValue(WFInstanceIDProperty)));
+                // Unboxes a Guid; a property with no value set reads as Guid.Empty.
+                return ((System.Guid)(base.GetValue(WFInstanceIDProperty) ?? System.Guid.Empty));
             }
             set
             {
