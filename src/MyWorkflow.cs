@@ -11,6 +11,10 @@ namespace MIBERA
 
     public partial class MyWorkflow : SquentialWF
     {
+        /// <summary>
+        /// Every form value is kept in a DependencyProperty through GetValue and SetValue rather
+        /// than a field, so bindings and persistence of the instance can reach it.
+        /// </summary>
         public string ctrlRequisitonNumberTBValue
         {
             get
@@ -107,10 +111,6 @@ namespace MIBERA
             }
         }
 
-        /// <summary>
-        /// Every form value is kept in a DependencyProperty through GetValue and SetValue rather
-        /// than a field, so bindings and persistence of the instance can reach it.
-        /// </summary>
         public string wfDropDownList13137Value
         {
             get
